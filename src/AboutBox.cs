@@ -10,7 +10,7 @@ namespace ProgramScheduler {
 			InitializeComponent();
 			Assembly assembly = typeof(AboutBox).Assembly;
 			labelProductName.Text = assembly.GetCustomAttribute<AssemblyProductAttribute>().Product;
-			labelVersion.Text = "Version " + assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion;
+			labelVersion.Text = "Version " + assembly.GetName().Version;
 		}
 	}
 }
