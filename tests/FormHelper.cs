@@ -1,3 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -29,6 +34,61 @@ namespace ProgramScheduler.Tests {
 
 		public static void Click( object form, string button ) {
 			Get<Button>(form, button).PerformClick();
+		}
+
+		public static List<ScheduledTask> Tasks( Main main ) {
+			return Get<List<ScheduledTask>>(main, "AllTasks");
+		}
+
+		/// <summary>
+		/// The task grid's rows that hold a task, without the grid's empty new row.
+		/// </summary>
+		public static List<DataGridViewRow> TaskRows( Main main ) {
+			return Get<DataGridView>(main, "dataGridView1").Rows.Cast<DataGridViewRow>().Where(r => r.Cells[1].Value != null).ToList();
+		}
+
+		public static string LogText( Main main ) {
+			return Get<RichTextBox>(Get<LogWindow>(main, "Log"), "richTextBoxLog").Text;
+		}
+
+		/// <summary>
+		/// The colour of the last log line that holds the text.
+		/// </summary>
+		public static Color LogColor( Main main, string text ) {
+			RichTextBox box = Get<RichTextBox>(Get<LogWindow>(main, "Log"), "richTextBoxLog");
+			box.Select(box.Text.LastIndexOf(text), text.Length);
+			return box.SelectionColor;
+		}
+
+		/// <summary>
+		/// Sets Pass as Browse would, to a new executable script that sleeps until it is killed.
+		/// </summary>
+		public static string ChooseScript( Main main ) {
+			string path = Path.Combine(Path.GetTempPath(), "scheduled-" + Guid.NewGuid().ToString("N") + ".sh");
+			File.WriteAllText(path, "#!/bin/sh\nexec sleep 600\n");
+			Process.Start("chmod", "+x " + path).WaitForExit();
+			Get<OpenFileDialog>(main, "openFileDialog").FileName = path;
+			Get<TextBox>(main, "textBoxPass").Text = path;
+			return path;
+		}
+
+		/// <summary>
+		/// The current minute as the scheduler sees it, taken early enough in the minute that a
+		/// tick right after still falls in it.
+		/// </summary>
+		public static DateTime ThisMinute() {
+			if ( DateTime.Now.Second >= 57 )
+				System.Threading.Thread.Sleep(4000);
+			DateTime now = DateTime.Now;
+			return new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, 0);
+		}
+
+		public static bool IsRunning( int pid ) {
+			try {
+				return !Process.GetProcessById(pid).HasExited;
+			} catch ( ArgumentException ) {
+				return false;
+			}
 		}
 
 		/// <summary>
