@@ -55,14 +55,16 @@ namespace ProgramScheduler {
 			numericEndProcessHour.Value = (DateTime.Now.Hour + 1) % 24;	
 		}
 		void ResetDateTime() {
-			numericStartHour.Value = DateTime.Now.Hour;
-			// The minute wraps without carrying into the hour, so 10:57 gives 10:02.
-			numericStartMinute.Value = ( DateTime.Now.Minute + 5 ) % 60;
-			// The modulo keeps the hour within the control's 0 to 23 range, so 23 becomes 0.
-			numericEndHour.Value = ( numericStartHour.Value + 1 ) % 24;
-			numericEndMinute.Value = numericStartMinute.Value;
-			dateTimePickerStart.Value = DateTime.Now;
-			dateTimePickerEnd.Value = DateTime.Now;
+			// The start is proposed five minutes from now and the end an hour after it, with hours
+			// and dates carried, so 23:57 gives a start of 00:02 and an end of 01:02 tomorrow.
+			DateTime start = DateTime.Now.AddMinutes(5);
+			DateTime end = start.AddHours(1);
+			numericStartHour.Value = start.Hour;
+			numericStartMinute.Value = start.Minute;
+			numericEndHour.Value = end.Hour;
+			numericEndMinute.Value = end.Minute;
+			dateTimePickerStart.Value = start;
+			dateTimePickerEnd.Value = end;
 			textBoxPass.Text = "";
 		}
 		#endregion Initializations
@@ -193,7 +195,7 @@ namespace ProgramScheduler {
 
 		void buttonClearProcess_Click( object sender, EventArgs e ) {
 			dateTimePickerEndProcess.Value = DateTime.Now;
-			numericEndProcessHour.Value = DateTime.Now.Hour + 1;
+			numericEndProcessHour.Value = ( DateTime.Now.Hour + 1 ) % 24;
 		}
 
 		#endregion
@@ -660,9 +662,9 @@ namespace ProgramScheduler {
 								if ( st.PID == 0 ) {
 									string msg1 = "";
 									TimeSpan newStartTime = st.TaskStartTime.Add(PostoneTimeSpan);
-									// Compares times of day only. For example, a start of 09:00
-									// plus 2:00 against an end of 10:00 is refused here.
-									if ( newStartTime.CompareTo(st.TaskEndTime) >= 0 ) {
+									// Compares dates with times, so a start of 23:00 today plus
+									// 0:30 against an end of 01:00 tomorrow is allowed.
+									if ( st.TaskStartDate.Add(newStartTime).CompareTo(st.TaskEndDate.Add(st.TaskEndTime)) >= 0 ) {
 
 										msg1 += ( st.Pass == null ) ? st.ProcessName : st.ShortPass;
 										msg1 += " Postpone time entered for starting application will pass the end time.";
@@ -726,7 +728,7 @@ namespace ProgramScheduler {
 									if ( st.PID == 0 ) {
 										string msg1 = "";
 										TimeSpan newStartTime = st.TaskStartTime.Add(PostoneTimeSpan);
-										if ( newStartTime.CompareTo(st.TaskEndTime) >= 0 ) {
+										if ( st.TaskStartDate.Add(newStartTime).CompareTo(st.TaskEndDate.Add(st.TaskEndTime)) >= 0 ) {
 
 											msg1 += ( st.Pass == null ) ? st.ProcessName : st.ShortPass;
 											msg1 += " Postpone time entered for starting application will pass the end time.";
