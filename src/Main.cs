@@ -78,7 +78,15 @@ namespace ProgramScheduler {
 		void FillProcessList() {
 			dGViewProcessList.Rows.Clear();
 			foreach ( var p in Process.GetProcesses() ) {
-				if ( p.ProcessName.ToLower() != "idle" ) {
+				// A process that ends while the list is built, such as one just killed, can no
+				// longer be read, so it is left out.
+				string name;
+				try {
+					name = p.ProcessName;
+				} catch ( InvalidOperationException ) {
+					continue;
+				}
+				if ( name.ToLower() != "idle" ) {
 					string desc = "";
 					// MainModule throws for processes this program may not open, such as system
 					// processes or ones with a different bitness. Those rows get an empty
