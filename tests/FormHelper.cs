@@ -83,6 +83,20 @@ namespace ProgramScheduler.Tests {
 			return new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, 0);
 		}
 
+		/// <summary>
+		/// Starts a process for the Processes tab to find, and refreshes the list.
+		/// </summary>
+		public static Process StartSleep( Main main ) {
+			Process sleep = Process.Start("sleep", "600");
+			Get<TabControl>(main, "tabControl").SelectedIndex = 1;
+			Click(main, "button2");
+			return sleep;
+		}
+
+		public static DataGridViewRow ProcessRow( Main main, int pid ) {
+			return Get<DataGridView>(main, "dGViewProcessList").Rows.Cast<DataGridViewRow>().FirstOrDefault(r => pid.Equals(r.Cells[1].Value));
+		}
+
 		public static bool IsRunning( int pid ) {
 			try {
 				return !Process.GetProcessById(pid).HasExited;
