@@ -211,7 +211,9 @@ namespace ProgramScheduler {
 
 		#region Tray toolStripMenuItems
 		void exitToolStripMenuItem_Click( object sender, EventArgs e ) {
-			Application.Exit();
+			// Closing the main window ends the program. Under Mono, Application.Exit closed the log
+			// window before Main could ask, and after No the log window was lost.
+			Close();
 		}
 
 		private void showSchedulerToolStripMenuItem_Click( object sender, EventArgs e ) {
@@ -829,8 +831,7 @@ namespace ProgramScheduler {
 
 
 		/// <summary>
-		/// Application.Exit also raises FormClosing, so the tray Exit item asks for confirmation as
-		/// well.
+		/// The tray Exit item closes the form too, so it asks for confirmation as well.
 		/// </summary>
 		void Main_FormClosing( object sender, FormClosingEventArgs e ) {
 			if ( MessageBox.Show("Are you sure?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No ) {
