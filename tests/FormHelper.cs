@@ -73,6 +73,15 @@ namespace ProgramScheduler.Tests {
 		}
 
 		/// <summary>
+		/// Adds a task through the Schedule tab's Add, at the proposed start and end.
+		/// </summary>
+		public static ScheduledTask AddTask( Main main ) {
+			ChooseScript(main);
+			Click(main, "buttonAdd");
+			return Tasks(main).Last();
+		}
+
+		/// <summary>
 		/// The current minute as the scheduler sees it, taken early enough in the minute that a
 		/// tick right after still falls in it.
 		/// </summary>
@@ -95,6 +104,18 @@ namespace ProgramScheduler.Tests {
 
 		public static DataGridViewRow ProcessRow( Main main, int pid ) {
 			return Get<DataGridView>(main, "dGViewProcessList").Rows.Cast<DataGridViewRow>().FirstOrDefault(r => pid.Equals(r.Cells[1].Value));
+		}
+
+		/// <summary>
+		/// Lets the form handle its events until the condition holds or five seconds pass.
+		/// </summary>
+		public static bool WaitFor( Func<bool> condition ) {
+			DateTime until = DateTime.Now.AddSeconds(5);
+			while ( !condition() && DateTime.Now < until ) {
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(20);
+			}
+			return condition();
 		}
 
 		public static bool IsRunning( int pid ) {

@@ -19,10 +19,7 @@ namespace ProgramScheduler.Tests {
 					Assert.Equal(1000, refresh.Interval);
 
 					second = Process.Start("sleep", "600");
-					DateTime until = DateTime.Now.AddSeconds(5);
-					while ( FormHelper.ProcessRow(main, second.Id) == null && DateTime.Now < until )
-						Application.DoEvents();
-					Assert.NotNull(FormHelper.ProcessRow(main, second.Id));
+					Assert.True(FormHelper.WaitFor(() => FormHelper.ProcessRow(main, second.Id) != null));
 					FormHelper.Get<CheckBox>(main, "checkBoxAutoRefresh").Checked = false;
 					Assert.False(refresh.Enabled);
 				} finally {
