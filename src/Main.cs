@@ -522,9 +522,13 @@ namespace ProgramScheduler {
 								Log.AddText(st.ShortPass + " has started on " + st.TaskStartDate.ToShortDateString() + " " + st.TaskStartTime.ToString(), System.Drawing.Color.Green);
 								// The PID and name are stored so the end step can kill this exact
 								// process. A non-zero PID also marks the start as done for the
-								// postpone handlers.
+								// postpone handlers. A program that has already ended has no name
+								// left to read; it still counts as started.
 								st.PID = p.Id;
-								st.ProcessName = p.ProcessName;
+								try {
+									st.ProcessName = p.ProcessName;
+								} catch ( InvalidOperationException ) {
+								}
 								// Set last, so the end time is first checked on the next tick.
 								st.IsStarted = true;
 							}

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -118,6 +119,33 @@ namespace ProgramScheduler.Tests {
 				Assert.Empty(FormHelper.TaskRows(main));
 				System.Threading.Thread.Sleep(500);
 				Assert.False(FormHelper.IsRunning(task.PID));
+			}
+		}
+
+		[Fact]
+		public void SchedulerStartsProgramThatEndsAtOnce() {
+			using ( Main main = FormHelper.Open() ) {
+				string path = FormHelper.ChooseScript(main);
+				string output = path + ".out";
+				File.WriteAllText(path, "#!/bin/sh\necho ran >> " + output + "\n");
+				FormHelper.Click(main, "buttonAdd");
+				ScheduledTask task = Assert.Single(FormHelper.Tasks(main));
+
+				// Holds the tick inside its green log line, logged between the start and the reading
+				// of the name, until the script has run and ended.
+				RichTextBox box = FormHelper.Get<RichTextBox>(FormHelper.Get<LogWindow>(main, "Log"), "richTextBoxLog");
+				box.TextChanged += ( sender, e ) => {
+					for ( int i = 0; i < 250 && !File.Exists(output); i++ )
+						System.Threading.Thread.Sleep(20);
+					System.Threading.Thread.Sleep(200);
+				};
+				DateTime minute = FormHelper.ThisMinute();
+				task.TaskStartDate = minute.Date;
+				task.TaskStartTime = minute.TimeOfDay;
+				FormHelper.Call(main, "timer_Tick");
+				Assert.True(task.IsStarted);
+				Assert.True(File.Exists(output));
+				Assert.Equal(Color.Green, FormHelper.LogColor(main, "has started on"));
 			}
 		}
 	}
