@@ -172,12 +172,18 @@ namespace ProgramScheduler {
 		}
 		/// <summary>
 		/// Kills only the first process whose name begins with the given text. Any later matches
-		/// keep running.
+		/// keep running. Returns false when that process may not be killed or has already ended.
 		/// </summary>
 		public bool FindAndKillProcess( string name ) {
 			foreach ( var proc in Process.GetProcesses() ) {
 				if ( proc.ProcessName.StartsWith(name) ) {
-					proc.Kill();
+					try {
+						proc.Kill();
+					} catch ( System.ComponentModel.Win32Exception ) {
+						return false;
+					} catch ( InvalidOperationException ) {
+						return false;
+					}
 					return true;
 				}
 			}
@@ -186,7 +192,13 @@ namespace ProgramScheduler {
 		public bool FindAndKillProcess( int processID ) {
 			foreach ( var proc in Process.GetProcesses() ) {
 				if ( proc.Id == processID ) {
-					proc.Kill();
+					try {
+						proc.Kill();
+					} catch ( System.ComponentModel.Win32Exception ) {
+						return false;
+					} catch ( InvalidOperationException ) {
+						return false;
+					}
 					return true;
 				}
 			}
