@@ -524,9 +524,14 @@ namespace ProgramScheduler {
 							st.WaitForDelete = true;
 						} else {
 							// Process.Start may return null when no new process is created, for
-							// example when an existing one is reused. That case is logged as a
-							// failure.
-							Process p = Process.Start(st.Pass);
+							// example when an existing one is reused, and throws when the file
+							// cannot be started, for example when it was moved or deleted after
+							// it was added. Both cases are logged as a failure.
+							Process p = null;
+							try {
+								p = Process.Start(st.Pass);
+							} catch ( System.ComponentModel.Win32Exception ) {
+							}
 							if ( p == null ) {
 								Log.AddText(st.ShortPass + " failed to start on " + st.TaskStartDate.ToShortDateString() + " " + st.TaskStartTime.ToString(), System.Drawing.Color.Red);
 								st.WaitForDelete = true;

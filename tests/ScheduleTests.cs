@@ -123,6 +123,20 @@ namespace ProgramScheduler.Tests {
 		}
 
 		[Fact]
+		public void SchedulerDropsProgramMovedBeforeItsStart() {
+			using ( Main main = FormHelper.Open() ) {
+				ScheduledTask task = FormHelper.AddTask(main);
+				File.Delete(task.Pass);
+				DateTime minute = FormHelper.ThisMinute();
+				task.TaskStartDate = minute.Date;
+				task.TaskStartTime = minute.TimeOfDay;
+				FormHelper.Call(main, "timer_Tick");
+				Assert.Equal(Color.Red, FormHelper.LogColor(main, "failed to start on"));
+				Assert.Empty(FormHelper.Tasks(main));
+			}
+		}
+
+		[Fact]
 		public void SchedulerStartsProgramThatEndsAtOnce() {
 			using ( Main main = FormHelper.Open() ) {
 				string path = FormHelper.ChooseScript(main);
