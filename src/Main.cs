@@ -694,8 +694,9 @@ namespace ProgramScheduler {
 									string msg1 = "";
 									TimeSpan newStartTime = st.TaskStartTime.Add(PostoneTimeSpan);
 									// Compares dates with times, so a start of 23:00 today plus
-									// 0:30 against an end of 01:00 tomorrow is allowed.
-									if ( st.TaskStartDate.Add(newStartTime).CompareTo(st.TaskEndDate.Add(st.TaskEndTime)) >= 0 ) {
+									// 0:30 against an end of 01:00 tomorrow is allowed. A task
+									// without termination has no end date and nothing to pass.
+									if ( st.TaskEndDate != DateTime.MinValue && st.TaskStartDate.Add(newStartTime).CompareTo(st.TaskEndDate.Add(st.TaskEndTime)) >= 0 ) {
 
 										msg1 += ( st.Pass == null ) ? st.ProcessName : st.ShortPass;
 										msg1 += " Postpone time entered for starting application will pass the end time.";
@@ -728,7 +729,7 @@ namespace ProgramScheduler {
 								Log.AddText(msg, System.Drawing.Color.Green);
 
 							}
-							if ( ( checkBoxPostponeEndTime.Checked && st.TaskEndTime != null ? true : false ) ) {
+							if ( ( checkBoxPostponeEndTime.Checked && st.TaskEndDate != DateTime.MinValue ? true : false ) ) {
 								st.TaskEndTime = st.TaskEndTime.Add(PostoneTimeSpan);
 								st.TaskEndDate = st.TaskEndDate.AddDays(st.TaskEndTime.Days);
 								st.TaskEndTime = st.TaskEndTime.Subtract(new TimeSpan(st.TaskEndTime.Days, 0, 0, 0));
@@ -759,7 +760,7 @@ namespace ProgramScheduler {
 									if ( st.PID == 0 ) {
 										string msg1 = "";
 										TimeSpan newStartTime = st.TaskStartTime.Add(PostoneTimeSpan);
-										if ( st.TaskStartDate.Add(newStartTime).CompareTo(st.TaskEndDate.Add(st.TaskEndTime)) >= 0 ) {
+										if ( st.TaskEndDate != DateTime.MinValue && st.TaskStartDate.Add(newStartTime).CompareTo(st.TaskEndDate.Add(st.TaskEndTime)) >= 0 ) {
 
 											msg1 += ( st.Pass == null ) ? st.ProcessName : st.ShortPass;
 											msg1 += " Postpone time entered for starting application will pass the end time.";
@@ -785,7 +786,7 @@ namespace ProgramScheduler {
 									row.Cells[2].Value = st.TaskStartDate.ToShortDateString();
 									row.Cells[3].Value = st.TaskStartTime.ToString();
 								}
-								if ( ( checkBoxPostponeEndTime.Checked && st.TaskEndTime != null ? true : false ) ) {
+								if ( ( checkBoxPostponeEndTime.Checked && st.TaskEndDate != DateTime.MinValue ? true : false ) ) {
 									st.TaskEndTime = st.TaskEndTime.Add(PostoneTimeSpan);
 									st.TaskEndDate = st.TaskEndDate.AddDays(st.TaskEndTime.Days);
 									st.TaskEndTime = st.TaskEndTime.Subtract(new TimeSpan(st.TaskEndTime.Days, 0, 0, 0));

@@ -88,9 +88,30 @@ namespace ProgramScheduler.Tests {
 		}
 
 		[Fact]
+		public void PostponeOfTaskWithoutTerminationMovesOnlyItsStart() {
+			using ( Main main = FormHelper.Open() ) {
+				FormHelper.Get<CheckBox>(main, "checkBoxApplicationTermination").Checked = false;
+				ScheduledTask task = FormHelper.AddTask(main);
+				DateTime start = task.TaskStartDate.Add(task.TaskStartTime);
+				FormHelper.Get<CheckBox>(main, "checkBoxPostponeStartTime").Checked = true;
+				FormHelper.Get<NumericUpDown>(main, "numericPostponeMinute").Value = 10;
+				FormHelper.TaskRows(main)[0].Selected = true;
+				FormHelper.Answer(DialogResult.Yes);
+				FormHelper.Click(main, "buttonPostpone");
+				Assert.Equal(start.AddMinutes(10), task.TaskStartDate.Add(task.TaskStartTime));
+
+				FormHelper.Get<CheckBox>(main, "checkBoxPostponeEndTime").Checked = true;
+				FormHelper.Answer(DialogResult.Yes);
+				FormHelper.Click(main, "buttonPostpone");
+				Assert.Equal("No Termination", FormHelper.TaskRows(main)[0].Cells[4].Value);
+			}
+		}
+
+		[Fact]
 		public void PostponeAllMovesEveryTaskStart() {
 			using ( Main main = FormHelper.Open() ) {
 				ScheduledTask first = FormHelper.AddTask(main);
+				FormHelper.Get<CheckBox>(main, "checkBoxApplicationTermination").Checked = false;
 				ScheduledTask second = FormHelper.AddTask(main);
 				DateTime firstStart = first.TaskStartDate.Add(first.TaskStartTime);
 				DateTime secondStart = second.TaskStartDate.Add(second.TaskStartTime);
@@ -100,6 +121,12 @@ namespace ProgramScheduler.Tests {
 				FormHelper.Click(main, "buttonPostponeAll");
 				Assert.Equal(firstStart.AddMinutes(10), first.TaskStartDate.Add(first.TaskStartTime));
 				Assert.Equal(secondStart.AddMinutes(10), second.TaskStartDate.Add(second.TaskStartTime));
+
+				// A task without termination keeps no end when end times are postponed too.
+				FormHelper.Get<CheckBox>(main, "checkBoxPostponeEndTime").Checked = true;
+				FormHelper.Answer(DialogResult.Yes);
+				FormHelper.Click(main, "buttonPostponeAll");
+				Assert.Equal("No Termination", FormHelper.TaskRows(main)[1].Cells[4].Value);
 			}
 		}
 
