@@ -65,13 +65,13 @@ namespace ProgramScheduler {
 			this.Description = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.buttonClearProcess = new System.Windows.Forms.Button();
 			this.checkBoxAutoRefresh = new System.Windows.Forms.CheckBox();
-			this.label3 = new System.Windows.Forms.Label();
+			this.labelRefreshTime = new System.Windows.Forms.Label();
 			this.numericRefreshTime = new System.Windows.Forms.NumericUpDown();
-			this.button2 = new System.Windows.Forms.Button();
+			this.buttonRefreshNow = new System.Windows.Forms.Button();
 			this.buttonKillNow = new System.Windows.Forms.Button();
 			this.buttonAddProcess = new System.Windows.Forms.Button();
-			this.label1 = new System.Windows.Forms.Label();
-			this.label2 = new System.Windows.Forms.Label();
+			this.labelEndProcessTime = new System.Windows.Forms.Label();
+			this.labelEndProcessDate = new System.Windows.Forms.Label();
 			this.numericEndProcessMin = new System.Windows.Forms.NumericUpDown();
 			this.numericEndProcessHour = new System.Windows.Forms.NumericUpDown();
 			this.dateTimePickerEndProcess = new System.Windows.Forms.DateTimePicker();
@@ -506,13 +506,13 @@ namespace ProgramScheduler {
 			this.tabPageProcesses.Controls.Add(this.dGViewProcessList);
 			this.tabPageProcesses.Controls.Add(this.buttonClearProcess);
 			this.tabPageProcesses.Controls.Add(this.checkBoxAutoRefresh);
-			this.tabPageProcesses.Controls.Add(this.label3);
+			this.tabPageProcesses.Controls.Add(this.labelRefreshTime);
 			this.tabPageProcesses.Controls.Add(this.numericRefreshTime);
-			this.tabPageProcesses.Controls.Add(this.button2);
+			this.tabPageProcesses.Controls.Add(this.buttonRefreshNow);
 			this.tabPageProcesses.Controls.Add(this.buttonKillNow);
 			this.tabPageProcesses.Controls.Add(this.buttonAddProcess);
-			this.tabPageProcesses.Controls.Add(this.label1);
-			this.tabPageProcesses.Controls.Add(this.label2);
+			this.tabPageProcesses.Controls.Add(this.labelEndProcessTime);
+			this.tabPageProcesses.Controls.Add(this.labelEndProcessDate);
 			this.tabPageProcesses.Controls.Add(this.numericEndProcessMin);
 			this.tabPageProcesses.Controls.Add(this.numericEndProcessHour);
 			this.tabPageProcesses.Controls.Add(this.dateTimePickerEndProcess);
@@ -582,14 +582,14 @@ namespace ProgramScheduler {
 			this.checkBoxAutoRefresh.UseVisualStyleBackColor = true;
 			this.checkBoxAutoRefresh.CheckedChanged += new System.EventHandler(this.checkBoxAutoRefresh_CheckedChanged);
 			// 
-			// label3
+			// labelRefreshTime
 			// 
-			this.label3.AutoSize = true;
-			this.label3.Location = new System.Drawing.Point(398, 231);
-			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(111, 13);
-			this.label3.TabIndex = 23;
-			this.label3.Text = "Process Refresh Time";
+			this.labelRefreshTime.AutoSize = true;
+			this.labelRefreshTime.Location = new System.Drawing.Point(398, 231);
+			this.labelRefreshTime.Name = "labelRefreshTime";
+			this.labelRefreshTime.Size = new System.Drawing.Size(111, 13);
+			this.labelRefreshTime.TabIndex = 23;
+			this.labelRefreshTime.Text = "Process Refresh Time";
 			// 
 			// numericRefreshTime
 			// 
@@ -614,15 +614,15 @@ namespace ProgramScheduler {
 			0});
 			this.numericRefreshTime.ValueChanged += new System.EventHandler(this.numericRefreshTime_ValueChanged);
 			// 
-			// button2
+			// buttonRefreshNow
 			// 
-			this.button2.Location = new System.Drawing.Point(410, 170);
-			this.button2.Name = "button2";
-			this.button2.Size = new System.Drawing.Size(99, 23);
-			this.button2.TabIndex = 21;
-			this.button2.Text = "Refresh Now";
-			this.button2.UseVisualStyleBackColor = true;
-			this.button2.Click += new System.EventHandler(this.button2_Click);
+			this.buttonRefreshNow.Location = new System.Drawing.Point(410, 170);
+			this.buttonRefreshNow.Name = "buttonRefreshNow";
+			this.buttonRefreshNow.Size = new System.Drawing.Size(99, 23);
+			this.buttonRefreshNow.TabIndex = 21;
+			this.buttonRefreshNow.Text = "Refresh Now";
+			this.buttonRefreshNow.UseVisualStyleBackColor = true;
+			this.buttonRefreshNow.Click += new System.EventHandler(this.buttonRefreshNow_Click);
 			// 
 			// buttonKillNow
 			// 
@@ -644,23 +644,23 @@ namespace ProgramScheduler {
 			this.buttonAddProcess.UseVisualStyleBackColor = true;
 			this.buttonAddProcess.Click += new System.EventHandler(this.buttonAddProcess_Click);
 			// 
-			// label1
+			// labelEndProcessTime
 			// 
-			this.label1.AutoSize = true;
-			this.label1.Location = new System.Drawing.Point(9, 205);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(52, 13);
-			this.label1.TabIndex = 18;
-			this.label1.Text = "End Time";
+			this.labelEndProcessTime.AutoSize = true;
+			this.labelEndProcessTime.Location = new System.Drawing.Point(9, 205);
+			this.labelEndProcessTime.Name = "labelEndProcessTime";
+			this.labelEndProcessTime.Size = new System.Drawing.Size(52, 13);
+			this.labelEndProcessTime.TabIndex = 18;
+			this.labelEndProcessTime.Text = "End Time";
 			// 
-			// label2
+			// labelEndProcessDate
 			// 
-			this.label2.AutoSize = true;
-			this.label2.Location = new System.Drawing.Point(9, 179);
-			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(52, 13);
-			this.label2.TabIndex = 17;
-			this.label2.Text = "End Date";
+			this.labelEndProcessDate.AutoSize = true;
+			this.labelEndProcessDate.Location = new System.Drawing.Point(9, 179);
+			this.labelEndProcessDate.Name = "labelEndProcessDate";
+			this.labelEndProcessDate.Size = new System.Drawing.Size(52, 13);
+			this.labelEndProcessDate.TabIndex = 17;
+			this.labelEndProcessDate.Text = "End Date";
 			// 
 			// numericEndProcessMin
 			// 
@@ -919,15 +919,15 @@ namespace ProgramScheduler {
 		private System.Windows.Forms.NumericUpDown numericPostponeHour;
 		private System.Windows.Forms.Button buttonKillNow;
 		private System.Windows.Forms.Button buttonAddProcess;
-		private System.Windows.Forms.Label label1;
-		private System.Windows.Forms.Label label2;
+		private System.Windows.Forms.Label labelEndProcessTime;
+		private System.Windows.Forms.Label labelEndProcessDate;
 		private System.Windows.Forms.NumericUpDown numericEndProcessMin;
 		private System.Windows.Forms.NumericUpDown numericEndProcessHour;
 		private System.Windows.Forms.DateTimePicker dateTimePickerEndProcess;
 		private System.Windows.Forms.CheckBox checkBoxAutoRefresh;
-		private System.Windows.Forms.Label label3;
+		private System.Windows.Forms.Label labelRefreshTime;
 		private System.Windows.Forms.NumericUpDown numericRefreshTime;
-		private System.Windows.Forms.Button button2;
+		private System.Windows.Forms.Button buttonRefreshNow;
 		private System.Windows.Forms.Timer timerProcessRefresh;
 		private System.Windows.Forms.ToolStripMenuItem showSchedulerToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemPauseAll;

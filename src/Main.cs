@@ -144,7 +144,7 @@ namespace ProgramScheduler {
 			// The value is in milliseconds, limited by the control to the range 1000 to 50000.
 			timerProcessRefresh.Interval = (int) numericRefreshTime.Value;
 		}
-		void button2_Click( object sender, EventArgs e ) {
+		void buttonRefreshNow_Click( object sender, EventArgs e ) {
 			Log.AddText("User Refreshed process list manually.", Color.Green);
 			FillProcessList();
 

@@ -98,7 +98,7 @@ namespace ProgramScheduler.Tests {
 		public static Process StartSleep( Main main ) {
 			Process sleep = Process.Start("sleep", "600");
 			Get<TabControl>(main, "tabControl").SelectedIndex = 1;
-			Click(main, "button2");
+			Click(main, "buttonRefreshNow");
 			return sleep;
 		}
 

@@ -9,7 +9,7 @@ namespace ProgramScheduler.Tests {
 		public void HandlerLineReachesLogInItsColour() {
 			using ( Main main = FormHelper.Open() ) {
 				FormHelper.Get<TabControl>(main, "tabControl").SelectedIndex = 1;
-				FormHelper.Click(main, "button2");
+				FormHelper.Click(main, "buttonRefreshNow");
 				Assert.Equal(Color.Green, FormHelper.LogColor(main, "User Refreshed process list manually."));
 				Assert.Equal(FormHelper.Get<RichTextBox>(FormHelper.Get<LogWindow>(main, "Log"), "richTextBoxLog").ForeColor, FormHelper.LogColor(main, "Program Started."));
 			}
