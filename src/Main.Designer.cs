@@ -34,11 +34,11 @@ namespace ProgramScheduler {
 			this.resumeAllToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.haltAllToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-			this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+			this.optionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.showLogToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.dockLogWindowToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-			this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+			this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.tabControl = new System.Windows.Forms.TabControl();
 			this.tabPageSchedule = new System.Windows.Forms.TabPage();
@@ -213,9 +213,9 @@ namespace ProgramScheduler {
 			this.resumeAllToolStripMenuItem,
 			this.haltAllToolStripMenuItem,
 			this.toolStripSeparator2,
-			this.toolStripMenuItem1,
+			this.optionsToolStripMenuItem,
 			this.toolStripSeparator1,
-			this.toolStripMenuItem2,
+			this.aboutToolStripMenuItem,
 			this.exitToolStripMenuItem});
 			this.contextMenuStrip.Name = "contextMenuStrip";
 			this.contextMenuStrip.Size = new System.Drawing.Size(159, 170);
@@ -253,14 +253,14 @@ namespace ProgramScheduler {
 			this.toolStripSeparator2.Name = "toolStripSeparator2";
 			this.toolStripSeparator2.Size = new System.Drawing.Size(155, 6);
 			// 
-			// toolStripMenuItem1
+			// optionsToolStripMenuItem
 			// 
-			this.toolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+			this.optionsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.showLogToolStripMenuItem,
 			this.dockLogWindowToolStripMenuItem});
-			this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-			this.toolStripMenuItem1.Size = new System.Drawing.Size(158, 22);
-			this.toolStripMenuItem1.Text = "Options";
+			this.optionsToolStripMenuItem.Name = "optionsToolStripMenuItem";
+			this.optionsToolStripMenuItem.Size = new System.Drawing.Size(158, 22);
+			this.optionsToolStripMenuItem.Text = "Options";
 			// 
 			// showLogToolStripMenuItem
 			// 
@@ -285,12 +285,12 @@ namespace ProgramScheduler {
 			this.toolStripSeparator1.Name = "toolStripSeparator1";
 			this.toolStripSeparator1.Size = new System.Drawing.Size(155, 6);
 			// 
-			// toolStripMenuItem2
+			// aboutToolStripMenuItem
 			// 
-			this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-			this.toolStripMenuItem2.Size = new System.Drawing.Size(158, 22);
-			this.toolStripMenuItem2.Text = "About";
-			this.toolStripMenuItem2.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
+			this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
+			this.aboutToolStripMenuItem.Size = new System.Drawing.Size(158, 22);
+			this.aboutToolStripMenuItem.Text = "About";
+			this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
 			// 
 			// exitToolStripMenuItem
 			// 
@@ -954,9 +954,9 @@ namespace ProgramScheduler {
 		private System.Windows.Forms.CheckBox checkBoxPostponeStartTime;
 		private System.Windows.Forms.CheckBox checkBoxPostponeEndTime;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
-		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem showLogToolStripMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+		private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem dockLogWindowToolStripMenuItem;
 	}
 }

@@ -844,7 +844,7 @@ namespace ProgramScheduler {
 
 		}
 
-		private void toolStripMenuItem2_Click( object sender, EventArgs e ) {
+		private void aboutToolStripMenuItem_Click( object sender, EventArgs e ) {
 			AboutBox AbtBox = new AboutBox();
 			AbtBox.ShowDialog();
 		}

@@ -18,7 +18,7 @@ namespace ProgramScheduler.Tests {
 					FormHelper.Get<Button>(about, "okButton").PerformClick();
 				};
 				timer.Start();
-				FormHelper.Get<ToolStripMenuItem>(main, "toolStripMenuItem2").PerformClick();
+				FormHelper.Get<ToolStripMenuItem>(main, "aboutToolStripMenuItem").PerformClick();
 				Assert.Equal("Program Scheduler Version 1.0.0.0", shown);
 				Assert.False(about.Visible);
 			}
