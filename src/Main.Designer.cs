@@ -860,7 +860,7 @@ namespace ProgramScheduler {
 			this.Name = "Main";
 			this.Text = "Program Scheduler";
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Main_FormClosing);
-			this.Resize += new System.EventHandler(this.Form1_Resize);
+			this.Resize += new System.EventHandler(this.Main_Resize);
 			((System.ComponentModel.ISupportInitialize) ( this.dataGridView1 )).EndInit();
 			this.contextMenuStrip.ResumeLayout(false);
 			this.tabControl.ResumeLayout(false);

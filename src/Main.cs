@@ -106,7 +106,7 @@ namespace ProgramScheduler {
 		/// Minimizing hides both windows, so afterwards the program is reachable only through the
 		/// tray icon.
 		/// </summary>
-		void Form1_Resize( object sender, EventArgs e ) {
+		void Main_Resize( object sender, EventArgs e ) {
 			if ( WindowState == FormWindowState.Minimized ) {
 				this.Hide();
 				Log.Hide();
