@@ -19,7 +19,7 @@ namespace ProgramScheduler {
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main));
 			this.timer = new System.Windows.Forms.Timer(this.components);
-			this.dataGridView1 = new System.Windows.Forms.DataGridView();
+			this.dataGridViewTasks = new System.Windows.Forms.DataGridView();
 			this.ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.UID = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.StartDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -90,7 +90,7 @@ namespace ProgramScheduler {
 			this.buttonResume = new System.Windows.Forms.Button();
 			this.checkBoxPostponeStartTime = new System.Windows.Forms.CheckBox();
 			this.checkBoxPostponeEndTime = new System.Windows.Forms.CheckBox();
-			((System.ComponentModel.ISupportInitialize) ( this.dataGridView1 )).BeginInit();
+			((System.ComponentModel.ISupportInitialize) ( this.dataGridViewTasks )).BeginInit();
 			this.contextMenuStrip.SuspendLayout();
 			this.tabControl.SuspendLayout();
 			this.tabPageSchedule.SuspendLayout();
@@ -114,11 +114,11 @@ namespace ProgramScheduler {
 			this.timer.Interval = 5000;
 			this.timer.Tick += new System.EventHandler(this.timer_Tick);
 			// 
-			// dataGridView1
+			// dataGridViewTasks
 			// 
-			this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-			this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-			this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+			this.dataGridViewTasks.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+			this.dataGridViewTasks.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+			this.dataGridViewTasks.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
 			this.ID,
 			this.UID,
 			this.StartDate,
@@ -126,15 +126,15 @@ namespace ProgramScheduler {
 			this.EndDate,
 			this.EndTime,
 			this.Pass});
-			this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Bottom;
-			this.dataGridView1.Location = new System.Drawing.Point(0, 348);
-			this.dataGridView1.MultiSelect = false;
-			this.dataGridView1.Name = "dataGridView1";
-			this.dataGridView1.ReadOnly = true;
-			this.dataGridView1.RowHeadersVisible = false;
-			this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-			this.dataGridView1.Size = new System.Drawing.Size(625, 202);
-			this.dataGridView1.TabIndex = 4;
+			this.dataGridViewTasks.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.dataGridViewTasks.Location = new System.Drawing.Point(0, 348);
+			this.dataGridViewTasks.MultiSelect = false;
+			this.dataGridViewTasks.Name = "dataGridViewTasks";
+			this.dataGridViewTasks.ReadOnly = true;
+			this.dataGridViewTasks.RowHeadersVisible = false;
+			this.dataGridViewTasks.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+			this.dataGridViewTasks.Size = new System.Drawing.Size(625, 202);
+			this.dataGridViewTasks.TabIndex = 4;
 			// 
 			// ID
 			// 
@@ -849,7 +849,7 @@ namespace ProgramScheduler {
 			this.Controls.Add(this.buttonPostpone);
 			this.Controls.Add(this.numericPostponeMinute);
 			this.Controls.Add(this.buttonPostponeAll);
-			this.Controls.Add(this.dataGridView1);
+			this.Controls.Add(this.dataGridViewTasks);
 			this.Controls.Add(this.buttonHaltAll);
 			this.Controls.Add(this.numericPostponeHour);
 			this.Controls.Add(this.buttonPause);
@@ -861,7 +861,7 @@ namespace ProgramScheduler {
 			this.Text = "Program Scheduler";
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Main_FormClosing);
 			this.Resize += new System.EventHandler(this.Main_Resize);
-			((System.ComponentModel.ISupportInitialize) ( this.dataGridView1 )).EndInit();
+			((System.ComponentModel.ISupportInitialize) ( this.dataGridViewTasks )).EndInit();
 			this.contextMenuStrip.ResumeLayout(false);
 			this.tabControl.ResumeLayout(false);
 			this.tabPageSchedule.ResumeLayout(false);
@@ -936,7 +936,7 @@ namespace ProgramScheduler {
 		private System.Windows.Forms.Button buttonClearProcess;
 		private System.Windows.Forms.CheckBox checkBoxApplicationTermination;
 		private System.Windows.Forms.ErrorProvider errorProvider;
-		private System.Windows.Forms.DataGridView dataGridView1;
+		private System.Windows.Forms.DataGridView dataGridViewTasks;
 		private System.Windows.Forms.DataGridView dGViewProcessList;
 		private System.Windows.Forms.DataGridViewTextBoxColumn ProcessName;
 		private System.Windows.Forms.DataGridViewTextBoxColumn PID;

@@ -289,7 +289,7 @@ namespace ProgramScheduler {
 					AllTasks.Add(newST);
 					// Column 0 shows the row count before the add, as a display index. Lookups use
 					// the UID, never this value.
-					dataGridView1.Rows.Add(dataGridView1.Rows.Count, countAddHit, dateTimePickerStart.Value.Date, TaskStartTime.ToString(), dateTimePickerEnd.Value.Date, TaskEndTime.ToString(), textBoxPass.Text);
+					dataGridViewTasks.Rows.Add(dataGridViewTasks.Rows.Count, countAddHit, dateTimePickerStart.Value.Date, TaskStartTime.ToString(), dateTimePickerEnd.Value.Date, TaskEndTime.ToString(), textBoxPass.Text);
 					Log.AddText(openFileDialog.SafeFileName + " added to be executed on " + dateTimePickerStart.Value.ToShortDateString() + " " + TaskStartTime.ToString() + " and ends on " + dateTimePickerEnd.Value.ToShortDateString() + " " + TaskEndTime.ToString());
 					ResetDateTime();
 
@@ -312,7 +312,7 @@ namespace ProgramScheduler {
 					newST.ShortPass = openFileDialog.SafeFileName;
 
 					AllTasks.Add(newST);
-					dataGridView1.Rows.Add(dataGridView1.Rows.Count, countAddHit, dateTimePickerStart.Value.Date, TaskStartTime.ToString(), "No Termination", "", textBoxPass.Text);
+					dataGridViewTasks.Rows.Add(dataGridViewTasks.Rows.Count, countAddHit, dateTimePickerStart.Value.Date, TaskStartTime.ToString(), "No Termination", "", textBoxPass.Text);
 					Log.AddText(openFileDialog.SafeFileName + " added to be executed on " + dateTimePickerStart.Value.ToShortDateString() + " " + TaskStartTime.ToString());
 					ResetDateTime();
 
@@ -421,7 +421,7 @@ namespace ProgramScheduler {
 				// Marked as started so the scheduler only ever checks the end time for this task.
 				newST.IsStarted = true;
 				AllTasks.Add(newST);
-				dataGridView1.Rows.Add(dataGridView1.Rows.Count, countAddHit, "", "", dateTimePickerEndProcess.Value.Date, TimeSpanEnd.ToString(), dGViewProcessList.SelectedRows[0].Cells[0].Value.ToString());
+				dataGridViewTasks.Rows.Add(dataGridViewTasks.Rows.Count, countAddHit, "", "", dateTimePickerEndProcess.Value.Date, TimeSpanEnd.ToString(), dGViewProcessList.SelectedRows[0].Cells[0].Value.ToString());
 				Log.AddText(dGViewProcessList.SelectedRows[0].Cells[0].Value.ToString() + " added to be ended on " + dateTimePickerEndProcess.Value.ToShortDateString() + " " + TimeSpanEnd.ToString());
 
 
@@ -575,7 +575,7 @@ namespace ProgramScheduler {
 			List<DataGridViewRow> deleteFromDataGridView = new List<DataGridViewRow>();
 			foreach ( ScheduledTask st in AllTasks ) {
 				if ( st.WaitForDelete == true ) {
-					foreach ( DataGridViewRow row in dataGridView1.Rows ) {
+					foreach ( DataGridViewRow row in dataGridViewTasks.Rows ) {
 						// Rows without a UID value, such as the grid's empty new row, are skipped
 						// before the cast.
 						if ( row.Cells[1].Value != null ) {
@@ -591,7 +591,7 @@ namespace ProgramScheduler {
 				AllTasks.Remove(del);
 			}
 			foreach ( DataGridViewRow del2 in deleteFromDataGridView ) {
-				dataGridView1.Rows.Remove(del2);
+				dataGridViewTasks.Rows.Remove(del2);
 			}
 		}
 		#endregion button action
@@ -599,7 +599,7 @@ namespace ProgramScheduler {
 		#region control process button action
 		void buttonHaltAll_Click( object sender, EventArgs e ) {
 			if ( MessageBox.Show("Are you sure?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes ) {
-				dataGridView1.Rows.Clear();
+				dataGridViewTasks.Rows.Clear();
 				AllTasks.Clear();
 				Log.AddText("All tasks deleted.", Color.Green);
 			}
@@ -624,11 +624,11 @@ namespace ProgramScheduler {
 		}
 
 		void buttonPause_Click( object sender, EventArgs e ) {
-			if ( dataGridView1.SelectedRows.Count == 0 )
+			if ( dataGridViewTasks.SelectedRows.Count == 0 )
 				return;
 			foreach ( ScheduledTask st in AllTasks ) {
-				if ( dataGridView1.SelectedRows[0].Cells[1].Value != null ) {
-					if ( st.UID == (int) dataGridView1.SelectedRows[0].Cells[1].Value ) {
+				if ( dataGridViewTasks.SelectedRows[0].Cells[1].Value != null ) {
+					if ( st.UID == (int) dataGridViewTasks.SelectedRows[0].Cells[1].Value ) {
 						// While IsPaused is set, the task is removed when its time comes instead
 						// of running.
 						st.IsPaused = true;
@@ -641,12 +641,12 @@ namespace ProgramScheduler {
 			}
 		}
 		void buttonResume_Click( object sender, EventArgs e ) {
-			if ( dataGridView1.SelectedRows.Count == 0 )
+			if ( dataGridViewTasks.SelectedRows.Count == 0 )
 				return;
 
-			if ( dataGridView1.SelectedRows[0].Cells[1].Value != null ) {
+			if ( dataGridViewTasks.SelectedRows[0].Cells[1].Value != null ) {
 				foreach ( ScheduledTask st in AllTasks ) {
-					if ( st.UID == (int) dataGridView1.SelectedRows[0].Cells[1].Value ) {
+					if ( st.UID == (int) dataGridViewTasks.SelectedRows[0].Cells[1].Value ) {
 						st.IsPaused = false;
 						string msg = "";
 						if ( st.Pass == null ) msg += st.ProcessName; else msg += st.ShortPass;
@@ -657,14 +657,14 @@ namespace ProgramScheduler {
 			}
 		}
 		void buttonHalt_Click( object sender, EventArgs e ) {
-			if ( dataGridView1.SelectedRows.Count == 0 )
+			if ( dataGridViewTasks.SelectedRows.Count == 0 )
 				return;
 
-			if ( dataGridView1.SelectedRows[0].Cells[1].Value != null ) {
+			if ( dataGridViewTasks.SelectedRows[0].Cells[1].Value != null ) {
 				if ( MessageBox.Show("Delete Seleced task?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes ) {
 
 					foreach ( ScheduledTask st in AllTasks ) {
-						if ( st.UID == (int) dataGridView1.SelectedRows[0].Cells[1].Value ) {
+						if ( st.UID == (int) dataGridViewTasks.SelectedRows[0].Cells[1].Value ) {
 							st.WaitForDelete = true;
 							string msg = "";
 							if ( st.Pass == null ) msg += st.ProcessName; else msg += st.ShortPass;
@@ -681,12 +681,12 @@ namespace ProgramScheduler {
 		}
 		void buttonPostpone_Click( object sender, EventArgs e ) {
 			TimeSpan PostoneTimeSpan = new TimeSpan((int) numericPostponeHour.Value, (int) numericPostponeMinute.Value, 0);
-			if ( dataGridView1.SelectedRows.Count == 0 )
+			if ( dataGridViewTasks.SelectedRows.Count == 0 )
 				return;
-			if ( dataGridView1.SelectedRows[0].Cells[1].Value != null ) {
+			if ( dataGridViewTasks.SelectedRows[0].Cells[1].Value != null ) {
 				if ( MessageBox.Show("Are you sure you want to postpone the task?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes ) {
 					foreach ( ScheduledTask st in AllTasks ) {
-						if ( st.UID == (int) dataGridView1.SelectedRows[0].Cells[1].Value ) {
+						if ( st.UID == (int) dataGridViewTasks.SelectedRows[0].Cells[1].Value ) {
 							if ( checkBoxPostponeStartTime.Checked && !checkBoxPostponeEndTime.Checked ) {
 								// A zero PID means the program has not been launched yet, so its
 								// start time can still move.
@@ -721,8 +721,8 @@ namespace ProgramScheduler {
 								st.TaskStartDate = st.TaskStartDate.AddDays(st.TaskStartTime.Days);
 								st.TaskStartTime = st.TaskStartTime.Subtract(new TimeSpan(st.TaskStartTime.Days, 0, 0, 0));
 
-								dataGridView1.SelectedRows[0].Cells[2].Value = st.TaskStartDate.ToShortDateString();
-								dataGridView1.SelectedRows[0].Cells[3].Value = st.TaskStartTime.ToString();
+								dataGridViewTasks.SelectedRows[0].Cells[2].Value = st.TaskStartDate.ToShortDateString();
+								dataGridViewTasks.SelectedRows[0].Cells[3].Value = st.TaskStartTime.ToString();
 								string msg = "";
 								msg += ( st.Pass == null ) ? st.ProcessName : st.ShortPass;
 								msg += " start time postponed " + PostoneTimeSpan.ToString();
@@ -734,8 +734,8 @@ namespace ProgramScheduler {
 								st.TaskEndDate = st.TaskEndDate.AddDays(st.TaskEndTime.Days);
 								st.TaskEndTime = st.TaskEndTime.Subtract(new TimeSpan(st.TaskEndTime.Days, 0, 0, 0));
 
-								dataGridView1.SelectedRows[0].Cells[4].Value = st.TaskEndDate.ToShortDateString();
-								dataGridView1.SelectedRows[0].Cells[5].Value = st.TaskEndTime.ToString();
+								dataGridViewTasks.SelectedRows[0].Cells[4].Value = st.TaskEndDate.ToShortDateString();
+								dataGridViewTasks.SelectedRows[0].Cells[5].Value = st.TaskEndTime.ToString();
 								string msg = "";
 								msg += ( st.Pass == null ) ? st.ProcessName : st.ShortPass;
 								msg += " end time postponed " + PostoneTimeSpan.ToString();
@@ -753,7 +753,7 @@ namespace ProgramScheduler {
 			TimeSpan PostoneTimeSpan = new TimeSpan((int) numericPostponeHour.Value, (int) numericPostponeMinute.Value, 0);
 			if ( MessageBox.Show("Are you sure?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes ) {
 				foreach ( ScheduledTask st in AllTasks ) {
-					foreach ( DataGridViewRow row in dataGridView1.Rows ) {
+					foreach ( DataGridViewRow row in dataGridViewTasks.Rows ) {
 						if ( row.Cells[1].Value != null ) {
 							if ( st.UID == (int) row.Cells[1].Value ) {
 								if ( checkBoxPostponeStartTime.Checked && !checkBoxPostponeEndTime.Checked ) {

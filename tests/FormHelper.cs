@@ -44,7 +44,7 @@ namespace ProgramScheduler.Tests {
 		/// The task grid's rows that hold a task, without the grid's empty new row.
 		/// </summary>
 		public static List<DataGridViewRow> TaskRows( Main main ) {
-			return Get<DataGridView>(main, "dataGridView1").Rows.Cast<DataGridViewRow>().Where(r => r.Cells[1].Value != null).ToList();
+			return Get<DataGridView>(main, "dataGridViewTasks").Rows.Cast<DataGridViewRow>().Where(r => r.Cells[1].Value != null).ToList();
 		}
 
 		public static string LogText( Main main ) {
