@@ -270,7 +270,7 @@ namespace ProgramScheduler {
 			if ( checkBoxApplicationTermination.Checked ) {
 				errorProvider.SetError(numericStartMinute, "");
 				errorProvider.SetError(dateTimePickerStart, "");
-				if ( DateTimeCheck() && IsOldTime() && IsPassLegit() ) {
+				if ( DateTimeCheck() && IsStartInFuture() && IsPassLegit() ) {
 					ScheduledTask newST = new ScheduledTask();
 
 
@@ -299,7 +299,7 @@ namespace ProgramScheduler {
 			} else {
 				errorProvider.SetError(numericEndMinute, "");
 				errorProvider.SetError(checkBoxApplicationTermination, "");
-				if ( IsOldTime() && IsPassLegit() ) {
+				if ( IsStartInFuture() && IsPassLegit() ) {
 					ScheduledTask newST = new ScheduledTask();
 
 
@@ -336,7 +336,7 @@ namespace ProgramScheduler {
 		/// if the chosen minute is strictly later than now. Any later date passes without a time
 		/// check.
 		/// </summary>
-		bool IsOldTime() {
+		bool IsStartInFuture() {
 			TimeSpan add_Time_Span = new TimeSpan((int) numericStartHour.Value, (int) numericStartMinute.Value, 0);
 			// Start Date Checks
 			if ( DateTime.Compare(DateTime.Now.Date, dateTimePickerStart.Value.Date) >= 0 ) {
@@ -406,7 +406,7 @@ namespace ProgramScheduler {
 		void buttonAddProcess_Click( object sender, EventArgs e ) {
 			countAddHit++;
 			TimeSpan TimeSpanEnd = new TimeSpan((int) numericEndProcessHour.Value, (int) numericEndProcessMin.Value, 0);
-			if ( IsEndTimeOld() && IsProcessPicked() ) {
+			if ( IsEndInFuture() && IsProcessPicked() ) {
 				ScheduledTask newST = new ScheduledTask();
 
 
@@ -441,9 +441,9 @@ namespace ProgramScheduler {
 			}
 		}
 		/// <summary>
-		/// Same rule as IsOldTime, applied to the Processes tab end date and time.
+		/// Same rule as IsStartInFuture, applied to the Processes tab end date and time.
 		/// </summary>
-		bool IsEndTimeOld() {
+		bool IsEndInFuture() {
 			TimeSpan add_Time_Span = new TimeSpan((int) numericEndProcessHour.Value, (int) numericEndProcessMin.Value, 0);
 			// Start Date Checks
 			if ( DateTime.Compare(DateTime.Now.Date, dateTimePickerEndProcess.Value.Date) >= 0 ) {
