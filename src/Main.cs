@@ -729,7 +729,7 @@ namespace ProgramScheduler {
 								Log.AddText(msg, System.Drawing.Color.Green);
 
 							}
-							if ( ( checkBoxPostponeEndTime.Checked && st.TaskEndDate != DateTime.MinValue ? true : false ) ) {
+							if ( checkBoxPostponeEndTime.Checked && st.TaskEndDate != DateTime.MinValue ) {
 								st.TaskEndTime = st.TaskEndTime.Add(PostoneTimeSpan);
 								st.TaskEndDate = st.TaskEndDate.AddDays(st.TaskEndTime.Days);
 								st.TaskEndTime = st.TaskEndTime.Subtract(new TimeSpan(st.TaskEndTime.Days, 0, 0, 0));
@@ -786,7 +786,7 @@ namespace ProgramScheduler {
 									row.Cells[2].Value = st.TaskStartDate.ToShortDateString();
 									row.Cells[3].Value = st.TaskStartTime.ToString();
 								}
-								if ( ( checkBoxPostponeEndTime.Checked && st.TaskEndDate != DateTime.MinValue ? true : false ) ) {
+								if ( checkBoxPostponeEndTime.Checked && st.TaskEndDate != DateTime.MinValue ) {
 									st.TaskEndTime = st.TaskEndTime.Add(PostoneTimeSpan);
 									st.TaskEndDate = st.TaskEndDate.AddDays(st.TaskEndTime.Days);
 									st.TaskEndTime = st.TaskEndTime.Subtract(new TimeSpan(st.TaskEndTime.Days, 0, 0, 0));
