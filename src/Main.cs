@@ -231,7 +231,7 @@ namespace ProgramScheduler {
 		private void showSchedulerToolStripMenuItem_Click( object sender, EventArgs e ) {
 			Show();
 			Log.Show();
-			Log.WindowState = System.Windows.Forms.FormWindowState.Normal;
+			Log.WindowState = FormWindowState.Normal;
 			WindowState = FormWindowState.Normal;
 		}
 		#endregion toolStripMenuItems
@@ -253,7 +253,7 @@ namespace ProgramScheduler {
 
 		void refresh_LogLocation() {
 			if ( Log != null )
-				Log.Location = new System.Drawing.Point(Location.X + Width + 10, Location.Y + 10);
+				Log.Location = new Point(Location.X + Width + 10, Location.Y + 10);
 		}
 		void Main_LocationChanged( object sender, EventArgs e ) {
 
@@ -513,14 +513,14 @@ namespace ProgramScheduler {
 						// while the timer was disabled by Pause All or while the form was busy.
 						// They are dropped rather than run late.
 						if ( DateTime.Compare(st.TaskEndDate, DateTime.Now.Date) < 0 || ( DateTime.Compare(st.TaskEndDate, DateTime.Now.Date) == 0 && st.TaskEndTime.CompareTo(minuteTimeSpan) < 0 ) ) {
-							Log.AddText("The time to end " + st.ShortPass + " has passed,  schedule to end the process will be deleted.", System.Drawing.Color.Red);
+							Log.AddText("The time to end " + st.ShortPass + " has passed,  schedule to end the process will be deleted.", Color.Red);
 							st.WaitForDelete = true;
 						}
 					}
 				} else {
 					if ( DateTime.Compare(st.TaskStartDate, DateTime.Now.Date) == 0 && st.TaskStartTime.CompareTo(minuteTimeSpan) == 0 ) {
 						if ( st.IsPaused ) {
-							Log.AddText("The time to start " + st.ShortPass + " has passed,  schedule to start the process will be deleted.", System.Drawing.Color.Red);
+							Log.AddText("The time to start " + st.ShortPass + " has passed,  schedule to start the process will be deleted.", Color.Red);
 							st.WaitForDelete = true;
 						} else {
 							// Process.Start may return null when no new process is created, for
@@ -533,10 +533,10 @@ namespace ProgramScheduler {
 							} catch ( System.ComponentModel.Win32Exception ) {
 							}
 							if ( p == null ) {
-								Log.AddText(st.ShortPass + " failed to start on " + st.TaskStartDate.ToShortDateString() + " " + st.TaskStartTime.ToString(), System.Drawing.Color.Red);
+								Log.AddText(st.ShortPass + " failed to start on " + st.TaskStartDate.ToShortDateString() + " " + st.TaskStartTime.ToString(), Color.Red);
 								st.WaitForDelete = true;
 							} else {
-								Log.AddText(st.ShortPass + " has started on " + st.TaskStartDate.ToShortDateString() + " " + st.TaskStartTime.ToString(), System.Drawing.Color.Green);
+								Log.AddText(st.ShortPass + " has started on " + st.TaskStartDate.ToShortDateString() + " " + st.TaskStartTime.ToString(), Color.Green);
 								// The PID and name are stored so the end step can kill this exact
 								// process. A non-zero PID also marks the start as done for the
 								// postpone handlers. A program that has already ended has no name
@@ -726,7 +726,7 @@ namespace ProgramScheduler {
 								string msg = "";
 								msg += ( st.Pass == null ) ? st.ProcessName : st.ShortPass;
 								msg += " start time postponed " + PostoneTimeSpan.ToString();
-								Log.AddText(msg, System.Drawing.Color.Green);
+								Log.AddText(msg, Color.Green);
 
 							}
 							if ( checkBoxPostponeEndTime.Checked && st.TaskEndDate != DateTime.MinValue ) {
@@ -739,7 +739,7 @@ namespace ProgramScheduler {
 								string msg = "";
 								msg += ( st.Pass == null ) ? st.ProcessName : st.ShortPass;
 								msg += " end time postponed " + PostoneTimeSpan.ToString();
-								Log.AddText(msg, System.Drawing.Color.Green);
+								Log.AddText(msg, Color.Green);
 							}
 							// UIDs are unique, so the search stops after the first match.
 							break;
@@ -805,12 +805,12 @@ namespace ProgramScheduler {
 				if ( checkBoxPostponeStartTime.Checked ) {
 					msg += "All tasks start time were postponed ";
 					msg += PostoneTimeSpan.ToString();
-					Log.AddText(msg, System.Drawing.Color.Green);
+					Log.AddText(msg, Color.Green);
 				}
 				if ( checkBoxPostponeEndTime.Checked ) {
 					msg += "All task's end time were postponed ";
 					msg += PostoneTimeSpan.ToString();
-					Log.AddText(msg, System.Drawing.Color.Green);
+					Log.AddText(msg, Color.Green);
 				}
 			}
 		}
