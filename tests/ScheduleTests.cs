@@ -96,6 +96,17 @@ namespace ProgramScheduler.Tests {
 		}
 
 		[Fact]
+		public void ClearProposesStartAfterNowAndEndAfterStart() {
+			using ( Main main = FormHelper.Open() ) {
+				FormHelper.Click(main, "buttonClear");
+				DateTime start = FormHelper.Get<DateTimePicker>(main, "dateTimePickerStart").Value.Date.Add(new TimeSpan((int) FormHelper.Get<NumericUpDown>(main, "numericStartHour").Value, (int) FormHelper.Get<NumericUpDown>(main, "numericStartMinute").Value, 0));
+				DateTime end = FormHelper.Get<DateTimePicker>(main, "dateTimePickerEnd").Value.Date.Add(new TimeSpan((int) FormHelper.Get<NumericUpDown>(main, "numericEndHour").Value, (int) FormHelper.Get<NumericUpDown>(main, "numericEndMinute").Value, 0));
+				Assert.True(start > DateTime.Now);
+				Assert.Equal(start.AddHours(1), end);
+			}
+		}
+
+		[Fact]
 		public void SchedulerStartsProgramAndEndsItAtItsEndMinute() {
 			using ( Main main = FormHelper.Open() ) {
 				FormHelper.ChooseScript(main);

@@ -88,6 +88,26 @@ namespace ProgramScheduler.Tests {
 		}
 
 		[Fact]
+		public void PostponeStartWithinEndOnNextDay() {
+			using ( Main main = FormHelper.Open() ) {
+				FormHelper.ChooseScript(main);
+				FormHelper.Click(main, "buttonAdd");
+				ScheduledTask task = Assert.Single(FormHelper.Tasks(main));
+				task.TaskStartDate = DateTime.Today.AddDays(1);
+				task.TaskStartTime = new TimeSpan(23, 0, 0);
+				task.TaskEndDate = DateTime.Today.AddDays(2);
+				task.TaskEndTime = new TimeSpan(1, 0, 0);
+				FormHelper.Get<CheckBox>(main, "checkBoxPostponeStartTime").Checked = true;
+				FormHelper.Get<NumericUpDown>(main, "numericPostponeMinute").Value = 30;
+				FormHelper.TaskRows(main)[0].Selected = true;
+				FormHelper.Answer(DialogResult.Yes);
+				FormHelper.Click(main, "buttonPostpone");
+				Assert.Equal(new TimeSpan(23, 30, 0), task.TaskStartTime);
+				Assert.Equal(DateTime.Today.AddDays(1), task.TaskStartDate);
+			}
+		}
+
+		[Fact]
 		public void PostponeOfTaskWithoutTerminationMovesOnlyItsStart() {
 			using ( Main main = FormHelper.Open() ) {
 				FormHelper.Get<CheckBox>(main, "checkBoxApplicationTermination").Checked = false;
