@@ -858,6 +858,10 @@ namespace ProgramScheduler {
 		void Main_FormClosing( object sender, FormClosingEventArgs e ) {
 			if ( MessageBox.Show("Are you sure?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No ) {
 				e.Cancel = true;
+			} else {
+				// Under Mono a tray icon still shown is removed by its finalizer after the X
+				// connection has closed, which hangs or throws at exit.
+				systemTray.Visible = false;
 			}
 
 		}

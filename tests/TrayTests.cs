@@ -43,5 +43,15 @@ namespace ProgramScheduler.Tests {
 				Assert.True(FormHelper.Get<LogWindow>(main, "Log").Visible);
 			}
 		}
+
+		[Fact]
+		public void ExitAndYesClosesAndHidesTrayIcon() {
+			using ( Main main = FormHelper.Open() ) {
+				FormHelper.Answer(DialogResult.Yes);
+				FormHelper.Get<ToolStripMenuItem>(main, "exitToolStripMenuItem").PerformClick();
+				Assert.False(main.Visible);
+				Assert.False(FormHelper.Get<NotifyIcon>(main, "systemTray").Visible);
+			}
+		}
 	}
 }
